@@ -4,7 +4,6 @@ using Garvator.Modules.Tasks.Common;
 using Garvator.Modules.Tasks.Domain.Enums;
 using Garvator.Sdk.Events;
 
-// Usage: dotnet run --file example/Example.cs <kind> <display name> <username>
 var id = Guid.NewGuid();
 Console.WriteLine(new PanelTaskDto(Guid.NewGuid(), args[0], args[1], null, null, PanelTaskStatus.Running, 0, null, null, DateTimeOffset.UtcNow, null, 1));
 Console.WriteLine(new TaskStreamEndDto(PanelTaskStatus.Succeeded));
